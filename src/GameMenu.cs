@@ -1,0 +1,7 @@
+using UnityEngine;
+
+public class GameMenu : MonoBehaviour
+{
+    public static bool GameComplete;
+    public static bool Gameover;
+}
