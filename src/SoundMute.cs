@@ -9,8 +9,7 @@ public class SoundMute : MonoBehaviour
     {
         // A missing "checksound" key reads as 0, so sound starts on by default; any nonzero value
         // means muted.
-        int i=PlayerPrefs.GetInt("checksound");
-       if (i==0)
+        if (PlayerPrefs.GetInt("checksound") == 0)
        {
             soundON.SetActive(true);
             soundOFf.SetActive(false);
@@ -29,8 +28,7 @@ public class SoundMute : MonoBehaviour
     /// </summary>
     void Update()
     {
-        int i = PlayerPrefs.GetInt("checksound");
-        if (i == 0)
+        if (PlayerPrefs.GetInt("checksound") == 0)
         {
             soundON.SetActive(true);
             soundOFf.SetActive(false);
